@@ -1,0 +1,1 @@
+<%@ Control Inherits="Account_UserControls_ProjectManagementInfo" %>

@@ -1,0 +1,1 @@
+public class Account_UserControls_ProjectManagementInfo : System.Web.UI.UserControl { }

@@ -1,0 +1,1 @@
+create table Users(UserId integer primary key, RealName, AlipayAccountNumber, IDNumber);
