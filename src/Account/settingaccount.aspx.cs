@@ -50,16 +50,16 @@ public partial class Account_SettingAccount : BasePage, System.Web.SessionState.
 
     protected void Page_Load(object sender, EventArgs e)
     {
+        if (!CurrentUser.IsAuthenticated)
+        {
+            //页面跳转
+            Response.Redirect("../Account/Login.aspx?MainTab=UserLogin");
+            return;
+        }
+
         if (!IsPostBack)
         {
             this.Title = "设置账户 - ixlenex";
-
-            if (!CurrentUser.IsAuthenticated)
-            {
-                //页面跳转
-                Response.Redirect("../Account/Login.aspx?MainTab=UserLogin");
-                return;
-            }
             
             QuasaLia.WAModel.Users.User userModel = this.dalUser.GetModel(CurrentUser.UserId);
             this.txtRealName.Text = userModel.RealName;
