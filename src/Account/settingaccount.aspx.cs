@@ -14,12 +14,8 @@ using System.Web.Profile;
 public partial class Account_SettingAccount : BasePage, System.Web.SessionState.IRequiresSessionState
 {
     #region 字段属性
-    #region D
-
     #region DAL
     QuasaLia.WADAL.Users.User dalUser = new QuasaLia.WADAL.Users.User();
-    #endregion
-
     #endregion
 
     #region 引用
